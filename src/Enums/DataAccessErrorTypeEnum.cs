@@ -7,7 +7,7 @@ public enum DataAccessErrorTypeEnum
 {
     UniqueViolation = 23505,
     NotNullViolation = 23502,
-    FeoreignKeyViolation = 23505,
+    FeoreignKeyViolation = 23503,
     StringDataRightTruncation = 22001,
     NumericValueOutOfRange = 22003,
     DeadlockDetected = 22004,

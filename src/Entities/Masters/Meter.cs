@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Norrorix.Core.Enums;
+using Norrorix.Core.Enums.External;
 using Norrorix.Core.Interfaces;
 
 namespace Norrorix.Core.Entities.Masters
@@ -14,7 +15,7 @@ namespace Norrorix.Core.Entities.Masters
         /// Defaults to single phase when no type is given.
         /// </summary>
         public EnumMeterType Type { get; set; } = EnumMeterType.SinglePhase;
-        public MeterSubClass? Class { get; set; }
+        public EnumMeterSubClass? Class { get; set; }
         public string? Model { get; set; }
         public int KRN { get; set; }
         public string? MNO { get; set; } // Meter serial number

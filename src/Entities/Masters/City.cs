@@ -1,0 +1,7 @@
+namespace Norrorix.Core.Entities.Masters
+{
+    public class City
+    {
+        public string Name { get; set; } = string.Empty;
+    }
+}
