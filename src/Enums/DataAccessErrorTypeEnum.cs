@@ -10,7 +10,7 @@ public enum DataAccessErrorTypeEnum
     FeoreignKeyViolation = 23503,
     StringDataRightTruncation = 22001,
     NumericValueOutOfRange = 22003,
-    DeadlockDetected = 22004,
+    DeadlockDetected = 40001,
     ConnectionFailure = 8006,
     Unknown = 8007
 }

@@ -20,4 +20,11 @@ public class DatabaseExceptionTests
         Assert.NotEqual(DataAccessErrorTypeEnum.UniqueViolation, caught.ErrorType);
         Assert.Equal("FeoreignKeyViolation", caught.ErrorType.ToString());
     }
+
+    [Fact]
+    public void SqlStateCodesReadAsTheirErrorType()
+    {
+        Assert.Equal(DataAccessErrorTypeEnum.DeadlockDetected, Enum.Parse<DataAccessErrorTypeEnum>("40001"));
+        Assert.NotEqual(DataAccessErrorTypeEnum.DeadlockDetected, Enum.Parse<DataAccessErrorTypeEnum>("22004"));
+    }
 }
