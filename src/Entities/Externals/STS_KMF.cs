@@ -54,12 +54,11 @@ public class STS_KMF
     /// </summary>
     public STS_KMF Clone()
     {
-        var kmf = new STS_KMF()
+        return new STS_KMF()
         {
             k_id= this.k_id,
             kmfStr = this.kmfStr,
             Modular_id = this.Modular_id
         };
-        return kmf;
     }
 }
