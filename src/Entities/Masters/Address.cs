@@ -39,7 +39,7 @@ namespace Norrorix.Core.Entities.Masters
 
             if (!string.IsNullOrWhiteSpace(PostalCode))
             {
-                sb.Append($"{PostalCode}");
+                sb.Append(PostalCode);
             }
 
             if (!string.IsNullOrWhiteSpace(Country?.Name))
@@ -48,11 +48,11 @@ namespace Norrorix.Core.Entities.Masters
                 // starts or ends with ", ".
                 if (sb.Length > 0)
                 {
-                    sb.Insert(0, ", ").Insert(0, $"{Country?.Name}");
+                    sb.Insert(0, ", ").Insert(0, Country?.Name);
                 }
                 else
                 {
-                    sb.Insert(0, $"{Country?.Name}");
+                    sb.Insert(0, Country?.Name);
                 }
             }
 
@@ -60,11 +60,11 @@ namespace Norrorix.Core.Entities.Masters
             { 
                 if (sb.Length > 0)
                 {
-                    sb.Insert(0, ", ").Insert(0, $"{Province?.Name}");
+                    sb.Insert(0, ", ").Insert(0, Province?.Name);
                 }
                 else
                 {
-                    sb.Insert(0, $"{Province?.Name ?? string.Empty }");
+                    sb.Insert(0, Province?.Name);
                 }
             }
 
@@ -72,11 +72,11 @@ namespace Norrorix.Core.Entities.Masters
             {
                 if (sb.Length > 0)
                 {
-                    sb.Insert(0, ", ").Insert(0, $"{City?.Name}");
+                    sb.Insert(0, ", ").Insert(0, City?.Name);
                 }
                 else
                 {
-                    sb.Insert(0, $"{City?.Name}");
+                    sb.Insert(0, City?.Name);
                 }
             }
 
@@ -84,11 +84,11 @@ namespace Norrorix.Core.Entities.Masters
             {
                 if (sb.Length > 0)
                 {
-                    sb.Insert(0, ", ").Insert(0, $"{(Street ?? "")}");
+                    sb.Insert(0, ", ").Insert(0, Street);
                 }
                 else
                 {
-                    sb.Insert(0, $"{(Street ?? "")}");
+                    sb.Insert(0, Street);
                 }
             }
 
